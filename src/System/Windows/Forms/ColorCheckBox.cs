@@ -5,7 +5,7 @@ namespace System.Windows.Forms
     using System.Drawing.Drawing2D;
     using System.Windows.Forms;
 
-    class ColorCheckBox : CheckBox
+    public class ColorCheckBox : CheckBox
     {
         public ColorCheckBox()
         {
