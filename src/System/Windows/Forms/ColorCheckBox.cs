@@ -25,15 +25,14 @@ namespace System.Windows.Forms
             {
                 pevent.Graphics.DrawString(Text, Font, frBrush, 18, 6);
             }
-            var _boxStartPoint = new Point(4, 4);
-            var _boxRect = new Rectangle(_boxStartPoint, new Size(12, 16));
+            var boxRect = new Rectangle(new Point(4, 4), new Size(12, 16));
             if (Enabled)
             {
-                pevent.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(0, 200, 200, 200)), _boxRect);
+                pevent.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(0, 200, 200, 200)), boxRect);
             }
             else
             {
-                pevent.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(50, 100, 100, 100)), _boxRect);
+                pevent.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(50, 100, 100, 100)), boxRect);
             }
             if (Checked)
             {
@@ -43,7 +42,7 @@ namespace System.Windows.Forms
                     pevent.Graphics.DrawString("ü", fntCheckMark, sbrCheckMark, 1, 2);
                 }
             }
-            pevent.Graphics.DrawRectangle(new Pen(Color.FromArgb(200, 50, 50, 50), 1), _boxRect);
+            pevent.Graphics.DrawRectangle(new Pen(Color.FromArgb(200, 50, 50, 50), 1), boxRect);
             
             Rectangle rect = ClientRectangle;
 
